@@ -1,0 +1,55 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class back : MonoBehaviour
+{
+	private int a;
+	
+	private int c;
+	
+	public string levelToLoad;
+	
+	public virtual void Start()
+	{
+		Color color = guiTexture.color;
+		color.a = 1;
+		guiTexture.color = color;
+	}
+	
+	public virtual void Update()
+	{
+		if (guiTexture.color.a >= 1)
+		{
+			a = 1;
+		}
+		// The fade-out runs before the load check below, so starting at alpha 1 does not load the
+		// level on the first frame.
+		if (a == 1)
+		{
+			// At 0.7 alpha per second a full fade takes about 1.4 seconds.
+			float fadeOutAlpha = guiTexture.color.a - Time.deltaTime * 0.7f;
+			Color fadeOutColor = guiTexture.color;
+			fadeOutColor.a = fadeOutAlpha;
+			guiTexture.color = fadeOutColor;
+		}
+		if (guiTexture.color.a <= 0)
+		{
+			a = 0;
+		}
+		c = (int)Time.time;
+		// From 4 seconds of play time onwards, the fade-in competes with the fade-out.
+		if (c >= 4)
+		{
+			float fadeInAlpha = guiTexture.color.a + Time.deltaTime * 0.7f;
+			Color fadeInColor = guiTexture.color;
+			fadeInColor.a = fadeInAlpha;
+			guiTexture.color = fadeInColor;
+		}
+		// Loads once the fade-in brings the texture back to full opacity.
+		if (guiTexture.color.a >= 1)
+		{
+			Application.LoadLevel(levelToLoad);
+		}
+	}
+}
