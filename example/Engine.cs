@@ -12,23 +12,34 @@ public static class Engine
 	public static void Main()
 	{
 		Load("Splash");
+		WaitForSplash();
+		string line;
+		while ((line = Console.ReadLine()) != null)
+		{
+			Console.WriteLine(Click(line.Trim()));
+			WaitForSplash();
+		}
+	}
+
+	// Runs frames while the splash shows, as the player waits for it to load the gun scene.
+	private static void WaitForSplash()
+	{
 		int frames = 0;
 		while (GameObject.Find("GUN") == null)
 		{
 			Frame();
 			frames++;
 		}
-		Console.WriteLine("the splash loaded " + loaded + " after " + frames + " frames");
-		string line;
-		while ((line = Console.ReadLine()) != null)
+		if (frames > 0)
 		{
-			Console.WriteLine(Click(line.Trim()));
+			Console.WriteLine("the splash loaded " + loaded + " after " + frames + " frames");
 		}
 	}
 
 	public static void Load(string level)
 	{
 		GameObject.scene.Clear();
+		Time.timeSinceLevelLoad = 0;
 		if (level == "Splash")
 		{
 			GameObject splash = new GameObject("Splash");
@@ -63,7 +74,7 @@ public static class Engine
 	public static void Frame()
 	{
 		Time.deltaTime = 1f / 60;
-		Time.time += Time.deltaTime;
+		Time.timeSinceLevelLoad += Time.deltaTime;
 		foreach (GameObject o in GameObject.scene.ToArray())
 		{
 			if (o.activeSelf)

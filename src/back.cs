@@ -37,8 +37,8 @@ public class back : MonoBehaviour
 		{
 			a = 0;
 		}
-		c = (int)Time.time;
-		// From 4 seconds of play time onwards, the fade-in competes with the fade-out.
+		c = (int)Time.timeSinceLevelLoad;
+		// From 4 seconds after this level loaded, when the fade-out has ended, the texture fades back in.
 		if (c >= 4)
 		{
 			float fadeInAlpha = guiTexture.color.a + Time.deltaTime * 0.7f;

@@ -133,7 +133,7 @@ namespace UnityEngine
 	{
 		public static float deltaTime;
 
-		public static float time;
+		public static float timeSinceLevelLoad;
 	}
 
 	public static class Application

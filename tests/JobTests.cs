@@ -11,17 +11,21 @@ public class JobTests
 	[Fact]
 	public void SplashFadesOutThenInAndLoadsTheGunScene()
 	{
-		Time.time = 0;
 		Engine.Load("Splash");
 		Assert.Equal(1f, GameObject.Find("Splash").GetComponent<GUITexture>().color.a);
-		int frames = 0;
-		while (GameObject.Find("GUN") == null)
+		// At the game's start, and again when the Back button brings the splash back later on.
+		for (int run = 0; run < 2; run++)
 		{
-			Engine.Frame();
-			frames++;
+			int frames = 0;
+			while (GameObject.Find("GUN") == null && frames < 400)
+			{
+				Engine.Frame();
+				frames++;
+			}
+			// 4 s after the splash loaded, then 1/0.7 s of fade-in, at 60 frames a second.
+			Assert.InRange(frames, 320, 330);
+			Engine.Click("Back");
 		}
-		// 4 s of play time, then 1/0.7 s of fade-in, at 60 frames a second.
-		Assert.InRange(frames, 320, 330);
 	}
 
 	[Fact]
