@@ -4,9 +4,9 @@ using UnityEngine;
 [Serializable]
 public class back : MonoBehaviour
 {
-	private int a;
+	private int fadingOut;
 	
-	private int c;
+	private int secondsSinceLoad;
 	
 	public string levelToLoad;
 	
@@ -21,11 +21,11 @@ public class back : MonoBehaviour
 	{
 		if (guiTexture.color.a >= 1)
 		{
-			a = 1;
+			fadingOut = 1;
 		}
 		// The fade-out runs before the load check below, so starting at alpha 1 does not load the
 		// level on the first frame.
-		if (a == 1)
+		if (fadingOut == 1)
 		{
 			// At 0.7 alpha per second a full fade takes about 1.4 seconds.
 			float fadeOutAlpha = guiTexture.color.a - Time.deltaTime * 0.7f;
@@ -35,11 +35,11 @@ public class back : MonoBehaviour
 		}
 		if (guiTexture.color.a <= 0)
 		{
-			a = 0;
+			fadingOut = 0;
 		}
-		c = (int)Time.timeSinceLevelLoad;
+		secondsSinceLoad = (int)Time.timeSinceLevelLoad;
 		// From 4 seconds after this level loaded, when the fade-out has ended, the texture fades back in.
-		if (c >= 4)
+		if (secondsSinceLoad >= 4)
 		{
 			float fadeInAlpha = guiTexture.color.a + Time.deltaTime * 0.7f;
 			Color fadeInColor = guiTexture.color;
