@@ -21,10 +21,8 @@ public class Right : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		// Both indices are stepped together so the gun picture and its name label stay matched.
-		mainer component = GUN.GetComponent<mainer>();
-		component.index = component.index + 1;
-		name component2 = Gunname.GetComponent<name>();
+		GUN.GetComponent<mainer>().index++;
 		// No bounds check here; each component clamps its own index on its next Update.
-		component2.index = component2.index + 1;
+		Gunname.GetComponent<name>().index++;
 	}
 }

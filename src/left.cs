@@ -20,10 +20,8 @@ public class left : MonoBehaviour
 	
 	public virtual void OnMouseDown()
 	{
-		mainer component = GUN.GetComponent<mainer>();
 		// Going below zero is undone by the targets' own clamping on their next Update.
-		component.index = component.index - 1;
-		name component2 = Gunname.GetComponent<name>();
-		component2.index = component2.index - 1;
+		GUN.GetComponent<mainer>().index--;
+		Gunname.GetComponent<name>().index--;
 	}
 }
