@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -30,8 +29,8 @@ public class mainer : MonoBehaviour
 		for (int i = 0; i < gunsNum; i++)
 		{
 			// Names are 1-based, so slot 0 holds "textture/gun1".
-			guns[i] = Resources.Load(RuntimeServices.op_Addition("textture/gun", (i + 1).ToString()), typeof(Sprite)) as Sprite;
-			gunAudios[i] = Resources.Load(RuntimeServices.op_Addition("sound effect/gun", (i + 1).ToString()), typeof(AudioClip)) as AudioClip;
+			guns[i] = Resources.Load("textture/gun" + (i + 1), typeof(Sprite)) as Sprite;
+			gunAudios[i] = Resources.Load("sound effect/gun" + (i + 1), typeof(AudioClip)) as AudioClip;
 		}
 		transform.GetComponent<SpriteRenderer>().sprite = guns[0];
 	}

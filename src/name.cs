@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -25,7 +24,7 @@ public class name : MonoBehaviour
 		for (int i = 0; i < gunsNum; i++)
 		{
 			// Label sprites are named gunname1 to gunname10.
-			guns[i] = Resources.Load(RuntimeServices.op_Addition("textture/gunname", (i + 1).ToString()), typeof(Sprite)) as Sprite;
+			guns[i] = Resources.Load("textture/gunname" + (i + 1), typeof(Sprite)) as Sprite;
 		}
 		transform.GetComponent<SpriteRenderer>().sprite = guns[0];
 	}
